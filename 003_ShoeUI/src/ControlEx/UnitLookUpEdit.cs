@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using Shoe.DataEntity;
+using Shoe.Device.BarCode;
+using Shoe.Log;
+using Shoe.UI.Common;
+using Shoe.UI.View;
+using DevExpress.XtraEditors.Controls;
+using Shoe.IService;
+
+namespace Shoe.UI.ControlEx
+{
+    public class UnitLookUpEdit : LookUpEditEx
+    {
+        public override void DataBind()
+        {
+            UnitDataSet.UnitDataTable dt = null;
+            // The client is disposed when the call returns, but the table it returned is still
+            // used for binding.
+            using (Info.UnitWS.UnitServiceClient client = new Shoe.UI.Info.UnitWS.UnitServiceClient())
+            {
+                dt = client.GetUnit();
+            }
+            Properties.DataSource = dt;
+            Properties.DisplayMember = "UnitName";
+            // These names must match columns of the table the service returns.
+            Properties.ValueMember = "UnitID";
+
+            LookUpColumnInfo col = new LookUpColumnInfo("UnitName", "名称", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None);
+            Properties.Columns.Add(col);
+
+            // Called last, so the shared picker setup runs after the data source, the display and
+            // value members, and the name column are in place.
+            base.DataBind();
+        }
+
+    }
+}

@@ -1,0 +1,16 @@
+namespace Shoe.UI.Info.ConditionWS {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Info.ConditionWS.IConditionService")]
+    public interface IConditionService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConditionService/GetCondition", ReplyAction="http://tempuri.org/IConditionService/GetConditionResponse")]
+        Shoe.DataEntity.ConditionDataSet.ConditionDataTable GetCondition();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConditionService/Update", ReplyAction="http://tempuri.org/IConditionService/UpdateResponse")]
+        Shoe.DataEntity.ConditionDataSet.ConditionDataTable Update(Shoe.DataEntity.ConditionDataSet.ConditionDataTable ConditionTable);
+    }
+    
+}

@@ -1,0 +1,17 @@
+namespace Shoe.UI.Info.ReportAnchorWS {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Info.ReportAnchorWS.IReportAnchorService")]
+    public interface IReportAnchorService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IReportAnchorService/GetAnchorTable", ReplyAction="http://tempuri.org/IReportAnchorService/GetAnchorTableResponse")]
+        Shoe.DataEntity.ReportAnchorDataSet.ReportAnchorDataTable GetAnchorTable(string reportName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IReportAnchorService/Save", ReplyAction="http://tempuri.org/IReportAnchorService/SaveResponse")]
+        Shoe.DataEntity.ReportAnchorDataSet.ReportAnchorDataTable Save(Shoe.DataEntity.ReportAnchorDataSet.ReportAnchorDataTable anchorTable);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IReportAnchorService/GetReportName", ReplyAction="http://tempuri.org/IReportAnchorService/GetReportNameResponse")]
+        string[] GetReportName();
+    }
+}
