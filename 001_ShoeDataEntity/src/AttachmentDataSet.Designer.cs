@@ -1,0 +1,12 @@
+using System;
+using System.Data;
+
+namespace Shoe.DataEntity
+{
+    [Serializable]
+    public partial class AttachmentDataSet : DataSet
+    {
+        [Serializable]
+        public partial class AttachmentDataTable : DataTable { public AttachmentDataTable() { TableName = "Attachment"; } }
+    }
+}

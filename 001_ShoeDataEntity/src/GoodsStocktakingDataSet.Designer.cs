@@ -1,0 +1,8 @@
+using System;
+using System.Data;
+
+namespace Shoe.DataEntity
+{
+    [Serializable]
+    public partial class GoodsStocktakingDataSet : DataSet { }
+}

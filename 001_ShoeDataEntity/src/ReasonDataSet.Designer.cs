@@ -1,0 +1,12 @@
+using System;
+using System.Data;
+
+namespace Shoe.DataEntity
+{
+    [Serializable]
+    public partial class ReasonDataSet : DataSet
+    {
+        [Serializable]
+        public partial class ReasonDataTable : DataTable { public ReasonDataTable() { TableName = "Reason"; } }
+    }
+}

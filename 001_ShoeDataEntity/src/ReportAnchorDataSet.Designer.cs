@@ -1,0 +1,12 @@
+using System;
+using System.Data;
+
+namespace Shoe.DataEntity
+{
+    [Serializable]
+    public partial class ReportAnchorDataSet : DataSet
+    {
+        [Serializable]
+        public partial class ReportAnchorDataTable : DataTable { public ReportAnchorDataTable() { TableName = "ReportAnchor"; } }
+    }
+}
