@@ -36,6 +36,7 @@ namespace Shoe.Report.Business
             // to 28 February in a non-leap target year.
             report._PointValidDateXrLabel.Text = receivedDate.AddYears(2).ToString("yyyy-MM-dd");
             report._BranchPhone_XrLabel.Text = branchPhone;
+            report.PrinterName = printerName;
             if (isPreview)
             {
                 report.ShowPreview();
@@ -212,10 +213,9 @@ namespace Shoe.Report.Business
             report._SizeXrLabel.Text = size;
             report._GoodsNumberXrLabel.Text = GoodsNumber;
             report._XrBarCode.Text = barcode;
-            // The label goes to preview only. The printer name pre-selects the target when
-            // printing from the preview.
+            // The printer name is the target when printing, and pre-selects it from the preview.
             report.PrinterName = printerName;
-            report.ShowPreview();
+            if (isPreview) report.ShowPreview(); else report.Print();
         }
 
        /// <summary>
