@@ -164,10 +164,9 @@ namespace Shoe.UI.Business
                             }
                             else
                             {
-                                // When no member has this mobile, a fresh CustomerID is still set
-                                // while the other member fields are cleared. Because CustomerID is
-                                // then not null, Update will add a points row for this order.
-                                HeaderRow.CustomerID = Guid.NewGuid();
+                                // When no member has this mobile, the member fields are cleared,
+                                // CustomerID included, so Update adds no points row for this order.
+                                HeaderRow.SetCustomerIDNull();
                                 HeaderRow.SetCustomerNumberNull();
                                 HeaderRow.SetCustomerNameNull();
                                 HeaderRow.SetCardNumberNull();
@@ -282,8 +281,8 @@ namespace Shoe.UI.Business
                             }
                             else
                             {
-                                // An unknown card clears CustomerID as well, unlike the mobile
-                                // lookup, and it also clears the card number that was just typed.
+                                // An unknown card clears the member as the mobile lookup does, and
+                                // it also clears the card number that was just typed.
                                 HeaderRow.SetCustomerIDNull();
                                 HeaderRow.SetCustomerNumberNull();
                                 HeaderRow.SetCustomerNameNull();

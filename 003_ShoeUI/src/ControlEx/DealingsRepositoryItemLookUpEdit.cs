@@ -51,7 +51,7 @@ namespace Shoe.UI.ControlEx
         {
             DealingsDataSet.DealingsDataTable dealingsDataTable = null;
 
-            using (DealingsWS.DealingsServiceClient service = new DealingsWS.DealingsServiceClient())
+            using (Info.DealingsWS.DealingsServiceClient service = new Info.DealingsWS.DealingsServiceClient())
             {
                 dealingsDataTable = service.GetDealings();
             }
@@ -78,7 +78,7 @@ namespace Shoe.UI.ControlEx
         {
             DealingsDataSet.DealingsDataTable dealingsDataTable = null;
 
-            using (DealingsWS.DealingsServiceClient service = new DealingsWS.DealingsServiceClient())
+            using (Info.DealingsWS.DealingsServiceClient service = new Info.DealingsWS.DealingsServiceClient())
             {
                 dealingsDataTable = service.GetDealings();
             }

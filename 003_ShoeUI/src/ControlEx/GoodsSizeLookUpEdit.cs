@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Grid;
 using Shoe.DataEntity;
 using DevExpress.XtraEditors.Drawing;
 

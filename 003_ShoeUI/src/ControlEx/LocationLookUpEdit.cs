@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Grid;
 using Shoe.DataEntity;
 using DevExpress.XtraEditors.Drawing;
 
@@ -82,6 +80,7 @@ namespace Shoe.UI.ControlEx
             this.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 this._Popup_EditorButton
                 });
+            this.ButtonClick += new ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
         }
 
         public override void DataBind()
@@ -100,10 +99,6 @@ namespace Shoe.UI.ControlEx
                 this.Properties.Columns.Add(column);
             }
             base.DataBind();
-
-            // The new-entry handler is attached here, so the button does nothing until DataBind
-            // has run.
-            this.ButtonClick += new ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
         }
 
         private void LocationRepositoryItemLookUpEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)

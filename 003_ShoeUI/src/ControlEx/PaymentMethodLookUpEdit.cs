@@ -15,7 +15,7 @@ namespace Shoe.UI.ControlEx
 
             // The client is disposed on leaving the block, and only the returned data set is used
             // afterwards.
-            using (PaymentMethodWS.PaymentMethodServiceClient paymentMethodServiceClient = new PaymentMethodWS.PaymentMethodServiceClient())
+            using (Info.PaymentMethodWS.PaymentMethodServiceClient paymentMethodServiceClient = new Info.PaymentMethodWS.PaymentMethodServiceClient())
             {
                 _paymentMethodDataSet = paymentMethodServiceClient.GetPaymentMethodDataSet();
             }

@@ -48,7 +48,7 @@ namespace Shoe.UI.ControlEx
         {
             PaymentMethodDataSet _paymentMethodDataSet = null;
 
-            using (PaymentMethodWS.PaymentMethodServiceClient service = new PaymentMethodWS.PaymentMethodServiceClient())
+            using (Info.PaymentMethodWS.PaymentMethodServiceClient service = new Info.PaymentMethodWS.PaymentMethodServiceClient())
             {
                 _paymentMethodDataSet = service.GetPaymentMethodDataSet();
             }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Shoe.UI.Info;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data;
-using Shoe.UI.BaseConfig;
 
 namespace Shoe.UI.ControlEx
 {

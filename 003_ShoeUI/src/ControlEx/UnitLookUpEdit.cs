@@ -1,18 +1,8 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout;
 using Shoe.DataEntity;
-using Shoe.Device.BarCode;
-using Shoe.Log;
-using Shoe.UI.Common;
-using Shoe.UI.View;
 using DevExpress.XtraEditors.Controls;
-using Shoe.IService;
 
 namespace Shoe.UI.ControlEx
 {

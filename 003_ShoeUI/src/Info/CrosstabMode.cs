@@ -411,7 +411,7 @@ namespace Shoe.UI.Info
                                 newrow["Qty"] = row[column];
 
                                 newrow["GoodsColorID"] = (Guid)row["GoodsColorID"];
-                                newrow["GoodsColorName"] = Convert.ToString(column.ExtendedProperties["GoodsColorName"]);
+                                newrow["GoodsColorName"] = Convert.ToString(row["Y"]);
                                 newrow["GoodsSizeID"] = iSizeID;
                                 newrow["GoodsSizeName"] = column.ExtendedProperties["GoodsSizeName"].ToString();
                                 _GoodsQty.Rows.Add(newrow);
