@@ -10,6 +10,8 @@ namespace Shoe.Tests
     {
         public ServerFixture()
         {
+            // Under Mono a WinForms synchronization context stalls WCF calls made on its thread.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             Context.UserID = new Guid("90000000-0000-0000-0000-000000000001");
             Context.UserName = "店员";
             Context.BranchID = new Guid("91000000-0000-0000-0000-000000000001");
