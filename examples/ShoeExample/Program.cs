@@ -56,6 +56,7 @@ namespace ShoeExample
             LocationLookUpEdit location = new LocationLookUpEdit { Location = new Point(12, 48), Width = 260 };
             payment.DataBind();
             location.DataBind();
+            location.EditValue = Context.DefaultLocationID;
             Form form = new Form { Text = "付款方式与仓库", ClientSize = new Size(290, 90) };
             form.Controls.Add(payment);
             form.Controls.Add(location);
