@@ -14,6 +14,14 @@ namespace ShoeServer
             Data.Pick(ds.SalesOrder, Data.Sales.SalesOrder, Data.Where("SalesOrderID", SalesOrderID));
             Data.Pick(ds.SalesItem, Data.Sales.SalesItem, Data.Where("SalesOrderID", SalesOrderID));
             Data.Pick(ds.Point, Data.Sales.Point, Data.Where("OrderID", SalesOrderID));
+            // Lines come with their goods' sales and purchase prices where the line holds none.
+            foreach (SalesOrderDataSet.SalesItemRow line in ds.SalesItem)
+                foreach (GoodsDataSet.GoodsRow goods in Data.Goods.Goods.Select(Data.Where("GoodsID", line.GoodsID)))
+                {
+                    if (line.IsSalesPriceNull() && !goods.IsSalesPriceNull()) line.SalesPrice = goods.SalesPrice;
+                    if (line.IsPurchasePriceNull() && !goods.IsPurchasePriceNull()) line.PurchasePrice = goods.PurchasePrice;
+                }
+            ds.AcceptChanges();
             return ds;
         }
 
