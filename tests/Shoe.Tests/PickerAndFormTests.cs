@@ -109,10 +109,10 @@ namespace Shoe.Tests
             EntryGridForm grid = form as EntryGridForm;
             if (grid != null)
             {
-                DataTable table = (DataTable)grid.Grid.DataSource;
-                DataRow row = table.NewRow();
-                row[column] = name;
-                table.Rows.Add(row);
+                grid.AddButton.PerformClick();
+                grid.Grid.CurrentCell = grid.Grid.CurrentRow.Cells[column];
+                grid.Grid.BeginEdit(true);
+                grid.Grid.EditingControl.Text = name;
                 grid.SaveButton.PerformClick();
             }
             DealingsDocForm doc = form as DealingsDocForm;
@@ -171,11 +171,13 @@ namespace Shoe.Tests
         public void EntryFormListsAddsAndSaves(Type formType, string column, string stored)
         {
             string name = Unique();
+            List<string> listed;
             using (EntryGridForm form = (EntryGridForm)Activator.CreateInstance(formType))
             {
                 Assert.Empty(Opened(form.Show));
                 DataTable table = (DataTable)form.Grid.DataSource;
-                Assert.Contains(stored, Names(table, column));
+                listed = Names(table, column);
+                Assert.Contains(stored, listed);
                 Assert.Empty(Opened(() => Fill(form, column, name)));
                 Assert.NotSame(table, form.Grid.DataSource);
                 Assert.Contains(name, Names(form.Grid.DataSource, column));
@@ -183,7 +185,8 @@ namespace Shoe.Tests
             using (EntryGridForm again = (EntryGridForm)Activator.CreateInstance(formType))
             {
                 again.Show();
-                Assert.Contains(name, Names(again.Grid.DataSource, column));
+                // Added beside the stored rows, not typed over one of them.
+                Assert.Equal(listed.Concat(new[] { name }).OrderBy(n => n), Names(again.Grid.DataSource, column).OrderBy(n => n));
             }
         }
 

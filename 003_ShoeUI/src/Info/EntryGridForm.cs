@@ -1,24 +1,37 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Shoe.UI.Info
 {
     /// <summary>
-    /// 基础资料录入: a grid on the service's table and a 保存 button that sends the table to the
-    /// service's Update and shows the table that comes back. A new row gets a new Guid in its
-    /// key column, named TableName + "ID".
+    /// 基础资料录入: a grid on the service's table, a 新增 button that adds a row to it and a 保存
+    /// button that sends the table to the service's Update and shows the table that comes back.
+    /// A new row gets a new Guid in its key column, named TableName + "ID".
     /// </summary>
     public abstract class EntryGridForm : Form
     {
-        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill };
+        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
+        internal readonly Button AddButton = new Button { Text = "新增", Dock = DockStyle.Bottom };
         internal readonly Button SaveButton = new Button { Text = "保存", Dock = DockStyle.Bottom };
 
         protected EntryGridForm(string title)
         {
             Text = title;
             Controls.Add(Grid);
+            Controls.Add(AddButton);
             Controls.Add(SaveButton);
+            AddButton.Click += delegate
+            {
+                Run(() =>
+                {
+                    DataTable table = (DataTable)Grid.DataSource;
+                    table.Rows.Add(table.NewRow());
+                    Grid.CurrentCell = Grid.Rows[Grid.Rows.Count - 1].Cells[Grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+                    Grid.Focus();
+                });
+            };
             SaveButton.Click += delegate
             {
                 Run(() =>
