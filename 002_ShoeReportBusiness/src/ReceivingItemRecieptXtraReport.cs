@@ -7,7 +7,10 @@ namespace Shoe.Report.Business
     /// </summary>
     public class ReceivingItemRecieptXtraReport : XtraReport
     {
-        public DataSet DS { get; set; }
+        DataSet _ds;
+        // 明细：DS 的 ReceivingItem 表
+        public DataSet DS { get { return _ds; } set { _ds = value; _ReceivingItemDetailReport.DataSource = value; } }
+        public DetailReportBand _ReceivingItemDetailReport = new DetailReportBand { DataMember = "ReceivingItem" };
         public XRBarCode _OrderNumberXrBarCode = new XRBarCode();
         public XRLabel _TypeXrLabel = new XRLabel();
         public XRLabel _SumPointsXrLabel = new XRLabel();

@@ -7,7 +7,10 @@ namespace Shoe.Report.Business
     /// </summary>
     public class SalesOrderRecieptXtraReport : XtraReport
     {
-        public DataSet DS { get; set; }
+        DataSet _ds;
+        // 明细：DS 的 SalesItem 表
+        public DataSet DS { get { return _ds; } set { _ds = value; _SalesItemDetailReport.DataSource = value; } }
+        public DetailReportBand _SalesItemDetailReport = new DetailReportBand { DataMember = "SalesItem" };
         public XRLabel _TypeXrLabel = new XRLabel();
         public XRLabel _SumPointsXrLabel = new XRLabel();
         public XRLabel _BranchPhone_XrLabel = new XRLabel();

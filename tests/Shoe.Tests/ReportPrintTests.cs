@@ -66,11 +66,12 @@ namespace Shoe.Tests
         {
             string s = Render(() => _print.PrintRecevingItemReciectReport(ReceivingOrder(), false, 12.5m, "收件", "P1", new DateTime(2020, 2, 29), "8888"));
             Assert.StartsWith("ReceivingItemRecieptXtraReport\nprint to P1\n_OrderNumberXrBarCode: R001\n_TypeXrLabel: 收件\n_SumPointsXrLabel: 12.5\n_PointValidDateXrLabel: 2022-02-28\n", s);
-            Assert.Matches(@"\[ReceivingOrder\]\n.*R001", s); // only the DataMember table
-            Assert.DoesNotContain("[ReceivingItem]", s);
+            // The header row, then the goods lines of DS under it.
+            Assert.Matches(@"\[ReceivingOrder\]\n.*R001.*\n\[ReceivingItem\]\n.*B1.*\n.*B2", s);
 
-            s = Render(() => _print.PrintSalesOrderReciectReport(SalesOrder(1), false, 3m, "销售", "P2", DateTime.Today, "8888"));
+            s = Render(() => _print.PrintSalesOrderReciectReport(SalesOrder(2), false, 3m, "销售", "P2", DateTime.Today, "8888"));
             Assert.Contains("SalesOrderRecieptXtraReport\nprint to P2\n_TypeXrLabel: 销售\n_SumPointsXrLabel: 3\n_BranchPhone_XrLabel: 8888\n[SalesOrder]\n", s);
+            Assert.Matches(@"\[SalesOrder\]\n.*S001.*\n\[SalesItem\]\n.*鞋0.*\n.*鞋1", s);
 
             var customers = new CustomerDataSet().Customer;
             Add(customers, "CustomerID", Guid.NewGuid(), "CardNumber", "C1", "CustomerName", "李", "CustomerLevelName", "金卡");
