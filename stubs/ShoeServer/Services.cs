@@ -25,15 +25,17 @@ namespace ShoeServer
             return ds;
         }
 
-        // Replaces the stored order; every line with a location takes its quantity out of stock.
+        // Replaces the stored order; every line with a location and a quantity takes it out of stock,
+        // or brings it back on a return (ReturnID).
         public SalesOrderDataSet Update(out string message, SalesOrderDataSet SalesOrderDS)
         {
             try
             {
                 Guid id = SalesOrderDS.SalesOrder[0].SalesOrderID;
+                decimal sign = SalesOrderDS.SalesOrder[0].IsReturnIDNull() ? -1 : 1;
                 Delete(id);
                 foreach (SalesOrderDataSet.SalesItemRow line in SalesOrderDS.SalesItem.Select())
-                    if (!line.IsLocationIDNull()) Data.Flow(id, line, line.LocationID, -line.Qty);
+                    if (!line.IsLocationIDNull() && !line.IsQtyNull()) Data.Flow(id, line, line.LocationID, sign * line.Qty);
                 Data.Sales.Merge(SalesOrderDS);
                 Data.Sales.AcceptChanges();
                 message = "";
@@ -103,13 +105,17 @@ namespace ShoeServer
 
     public class ReceivingOrderService : IReceivingOrderService
     {
-        // Each stored points row gives its order's SubTotal / MoneyPer1Point.
+        // Each stored points row gives its order's SubTotal / MoneyPer1Point; a return's counts against the member.
         public decimal GetSumPoints(Guid customerId)
         {
             decimal points = 0;
             foreach (SalesOrderDataSet.PointRow row in Data.Sales.Point.Select(Data.Where("CustomerID", customerId)))
                 if (!row.IsMoneyPer1PointNull() && row.MoneyPer1Point != 0)
-                    points += Data.Sum(Data.Sales.SalesOrder, "SubTotal", Data.Where("SalesOrderID", row.OrderID)) / row.MoneyPer1Point;
+                {
+                    string order = Data.Where("SalesOrderID", row.OrderID);
+                    points += (Data.Sum(Data.Sales.SalesOrder, "SubTotal", order + " AND ReturnID IS NULL")
+                        - Data.Sum(Data.Sales.SalesOrder, "SubTotal", order + " AND ReturnID IS NOT NULL")) / row.MoneyPer1Point;
+                }
             return points;
         }
 

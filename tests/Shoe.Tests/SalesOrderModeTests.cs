@@ -325,6 +325,12 @@ namespace Shoe.Tests
             Assert.Equal(1m, line.Qty);
             Assert.Equal(239.20m, line.LineTotal);
             Assert.Equal(239.20m, h.SubTotal);
+
+            // Saved, the return brings its line back into stock and its points count against the member.
+            decimal points = mode.GetSumPoints(Sample.Zhang), stock = line.StockQty;
+            Assert.Equal("", mode.Update());
+            Assert.Equal(stock + 1, new Shoe.UI.Stock.GoodsInfoPurchaseOrderMode().GetGoodsNumber(Sample.G001, Sample.White, Sample.S38, Sample.Store));
+            Assert.Equal(points - 23.92m, mode.GetSumPoints(Sample.Zhang));
         }
 
         [Fact]
