@@ -229,6 +229,7 @@ namespace Shoe.Report.Business
         {
             SalesRecordDetailXtraReport report = new SalesRecordDetailXtraReport();
             report.DataSource = table1;
+            report._BranchXrLabel.Text = branchName;
             report._DateXrLabel.Text = fromDate.ToString("yyyy年MM月dd日") + " 至 " + toDate.ToString("yyyy年MM月dd日");
             report.ShowPreview();
         }

@@ -6,6 +6,7 @@ namespace Shoe.Report.Business
     /// </summary>
     public class SalesRecordDetailXtraReport : XtraReport
     {
+        public XRLabel _BranchXrLabel = new XRLabel();
         public XRLabel _DateXrLabel = new XRLabel();
     }
 }

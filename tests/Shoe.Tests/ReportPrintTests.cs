@@ -171,7 +171,7 @@ namespace Shoe.Tests
             Assert.Contains("_TitleXrLabel: 一店 会员消费记录表\n[T]\nA\n", Render(() => _print.PrintRechargeAndPayReport(Table("T", "A"), "一店")));
             Assert.Contains("_DateXrLabel: 2024-01-02 至 2024-01-31\n[T]\nA\n", Render(() => _print.PrintMendianFCReport(Table("T", "A"), "一店", from, to)));
             Assert.Contains("_BranchXrLabel: 一店\n_DateXrLabel: 2024年01月02日 至 2024年01月31日\n[T]\n", Render(() => _print.PrintSalesSummaryByDateReport(Table("T", "A"), "一店", from, to)));
-            Assert.Equal("SalesRecordDetailXtraReport\npreview\n_DateXrLabel: 2024年01月02日 至 2024年01月31日\n[T]\nA\n",
+            Assert.Equal("SalesRecordDetailXtraReport\npreview\n_BranchXrLabel: 一店\n_DateXrLabel: 2024年01月02日 至 2024年01月31日\n[T]\nA\n",
                 Render(() => _print.PrintSalesRecordDetailReport(Table("T", "A"), "一店", from, to)));
         }
 
