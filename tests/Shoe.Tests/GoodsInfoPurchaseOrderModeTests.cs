@@ -67,6 +67,12 @@ namespace Shoe.Tests
             g2.UnitPrice = 100;
             Assert.Equal(400m, g2.LineTotal);
             Assert.Equal(1600m, mode.HeadRow.Total);
+
+            // A deleted detail line of a stored order is passed over when the details are built again.
+            ds.AcceptChanges();
+            g2.Delete();
+            mode.CreateDetail();
+            Assert.Equal(1560m, mode.HeadRow.Total);
         }
 
         [Fact]

@@ -136,12 +136,12 @@ namespace Shoe.Tests
         }
 
         [Theory]
-        [InlineData("PaymentMethod", typeof(PaymentMethodForm), true)]
-        [InlineData("Unit", typeof(UnitForm), true)]
-        [InlineData("Dealings", typeof(DealingsDocForm), true)]
-        [InlineData("Location", typeof(LocationForm), false)]
-        [InlineData("GoodsSize", typeof(GoodsSizeForm), true)]
-        public void NewButtonOpensEntryFormOnceAndItsSaveReachesServer(string kind, Type formType, bool rebinds)
+        [InlineData("PaymentMethod", typeof(PaymentMethodForm))]
+        [InlineData("Unit", typeof(UnitForm))]
+        [InlineData("Dealings", typeof(DealingsDocForm))]
+        [InlineData("Location", typeof(LocationForm))]
+        [InlineData("GoodsSize", typeof(GoodsSizeForm))]
+        public void NewButtonOpensEntryFormOnceAndItsSaveReachesServer(string kind, Type formType)
         {
             RepositoryItemLookUpEditEx item = NewItem(kind);
             // Bound twice: a rebind must not add another click handler (Location's once did).
@@ -160,7 +160,7 @@ namespace Shoe.Tests
             RepositoryItemLookUpEditEx fresh = NewItem(kind);
             fresh.DataBind();
             Assert.Contains(name, Names(fresh.DataSource, column));
-            if (rebinds) Assert.Contains(name, Names(item.DataSource, column));
+            Assert.Contains(name, Names(item.DataSource, column));
         }
 
         [Theory]

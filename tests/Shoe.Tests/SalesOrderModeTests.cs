@@ -105,6 +105,14 @@ namespace Shoe.Tests
             h.Mobile = "";
             Assert.True(h.IsCustomerIDNull() && h.IsCustomerNameNull() && h.IsCardNumberNull() && h.IsBalanceAmountNull());
             Assert.Equal(1m, h.Discount);
+            Assert.Equal(299m, mode.SalesOrderDs.SalesItem[0].LineTotal);
+            Assert.Equal(299m, h.SubTotal);
+
+            // A member without card or level keeps none of the one before.
+            h.Mobile = "13800000001";
+            h.Mobile = "13800000003";
+            Assert.Equal("孙七", h.CustomerName);
+            Assert.True(h.IsCardNumberNull() && h.IsCustomerLevelNameNull());
         }
 
         [Fact]
@@ -137,17 +145,21 @@ namespace Shoe.Tests
             Assert.Equal(500m, h.BalanceAmount);
             Assert.Equal(0.9m, h.Discount);
             Assert.Equal(269.10m, h.SubTotal);
+
+            h.SetCustomerIDNull();
+            Assert.Equal(299m, h.SubTotal);
         }
 
         [Fact]
         public void UnknownMobileOrCardClearsMember()
         {
-            SalesOrderMode mode = NewOrderAtStore();
+            SalesOrderMode mode = OrderWith("6900000000012");
             SalesOrderDataSet.SalesOrderRow h = mode.HeaderRow;
             h.Mobile = "13800000001";
             h.Mobile = "13899999999";
             Assert.True(h.IsCustomerIDNull() && h.IsCustomerNameNull() && h.IsCardNumberNull());
             Assert.Equal(1m, h.Discount);
+            Assert.Equal(299m, h.SubTotal);
 
             h.CustomerID = Sample.Zhang;
             h.CardNumber = "K9999";
@@ -225,8 +237,9 @@ namespace Shoe.Tests
             Assert.True(line.StockQty >= 1);
             Assert.Equal("", LocationError(line));
             line.Qty = line.StockQty + 1;
-            line.LocationID = Sample.Store;
             Assert.Equal("数量不足。", LocationError(line));
+            line.Qty = 1;
+            Assert.Equal("", LocationError(line));
         }
 
         static string LocationError(SalesOrderDataSet.SalesItemRow line)
@@ -272,11 +285,16 @@ namespace Shoe.Tests
 
             Guid id = mode.HeaderRow.SalesOrderID;
             SalesOrderDataSet saved = new SalesOrderMode().GetSaleOrderByID(id);
+            SalesOrderDataSet.SalesOrderRow h = saved.SalesOrder[0];
             Assert.Equal(mode.HeaderRow.SalesOrderNumber, saved.SalesOrder[0].SalesOrderNumber);
             Assert.Equal("张三", saved.SalesOrder[0].CustomerName);
             Assert.Equal(1, saved.SalesItem.Count);
             Assert.Equal(Sample.Zhang, saved.Point.Single().CustomerID);
             Assert.Equal(Context.Point, saved.Point[0].MoneyPer1Point);
+            // A deleted line is passed over when the member changes.
+            saved.SalesItem[0].Delete();
+            h.Mobile = "13800000002";
+            Assert.Equal(0m, h.SubTotal);
             SalesOrderMode next = NewOrderAtStore();
             next.FindGoodsByGoodsBarCode("6900000000011");
             Assert.Equal(stock - 1, next.SalesOrderDs.SalesItem[0].StockQty);
@@ -334,12 +352,30 @@ namespace Shoe.Tests
         }
 
         [Fact]
+        public void ReturnOfMemberWithoutLevel()
+        {
+            SalesOrderMode sold = NewOrderAtStore();
+            sold.HeaderRow.Mobile = "13800000003";
+            sold.FindGoodsByGoodsBarCode("6900000000021");
+            Assert.Equal("", sold.Update());
+
+            SalesOrderMode mode = NewOrderAtStore();
+            mode.Return(sold.HeaderRow.SalesOrderID);
+            Assert.Equal(sold.HeaderRow.CustomerID, mode.HeaderRow.CustomerID);
+            Assert.True(mode.HeaderRow.IsCustomerLevelNameNull());
+            Assert.Equal(1, mode.SalesOrderDs.SalesItem.Count);
+        }
+
+        [Fact]
         public void MemberHistoryCountsSavedOrders()
         {
             SalesOrderMode mode = NewOrderAtStore();
             decimal points = mode.GetSumPoints(Sample.Zhang);
             mode.HeaderRow.Mobile = "13800000001";
             mode.FindGoodsByGoodsBarCode("6900000000011");
+            Assert.Equal("", mode.Update());
+            Assert.Equal(points + 26.91m, mode.GetSumPoints(Sample.Zhang));
+            // Saved again, the order still counts once.
             Assert.Equal("", mode.Update());
             Assert.Equal(points + 26.91m, mode.GetSumPoints(Sample.Zhang));
             Assert.Equal(new DateTime(2026, 11, 2, 10, 30, 0), mode.GetCustomerFirstReceivingDate(Sample.Zhang));

@@ -111,7 +111,7 @@ namespace Shoe.UI.Business
                     // a service call throws.
                     UnRegisterEventHandler();
                     // Concatenating with "" turns DBNull into "", so a cleared mobile and an empty
-                    // one both drop the member and reset the discount to 1.
+                    // one both drop the member and reset the discount to 1, lines included.
                     if (e.Row["Mobile"] + "" == "")
                     {
                         HeaderRow.SetCustomerIDNull();
@@ -122,6 +122,11 @@ namespace Shoe.UI.Business
                         HeaderRow.Discount = 1;
                         HeaderRow.SetCustomerLevelNameNull();
                         HeaderRow.EndEdit();
+                        foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
+                        {
+                            itemRow.Discount = 1;
+                            CalcLineTotal(itemRow);
+                        }
                     }
                     else
                     {
@@ -141,9 +146,10 @@ namespace Shoe.UI.Business
                                 HeaderRow.Discount = customerRow.IsDiscountNull() ? 1 : customerRow.Discount;
                                 if (!customerRow.IsCustomerLevelNameNull())
                                 { HeaderRow.CustomerLevelName = customerRow.CustomerLevelName; }
+                                else { HeaderRow.SetCustomerLevelNameNull(); }
                                 if (!customerRow.IsDiscountNull())
                                 {
-                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                     {
                                         //如果会员折扣不会空则将折扣赋值给itemRow
                                         itemRow.Discount = customerRow.Discount;
@@ -152,7 +158,7 @@ namespace Shoe.UI.Business
                                 }
                                 else
                                 {
-                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                     {
                                         itemRow.Discount = 1;
                                         CalcLineTotal(itemRow);
@@ -160,6 +166,7 @@ namespace Shoe.UI.Business
                                 }
                                 if (!customerRow.IsCardNumberNull())
                                 { HeaderRow.CardNumber = customerRow.CardNumber; }
+                                else { HeaderRow.SetCardNumberNull(); }
                                 HeaderRow.BalanceAmount = svrClient.GetCustomerBalanceMoney(HeaderRow.CustomerID);
                             }
                             else
@@ -174,6 +181,11 @@ namespace Shoe.UI.Business
                                 HeaderRow.Discount = 1;
                                 HeaderRow.SetCustomerLevelNameNull();
                                 HeaderRow.EndEdit();
+                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
+                                {
+                                    itemRow.Discount = 1;
+                                    CalcLineTotal(itemRow);
+                                }
                             }
                             HeaderRow.EndEdit();
                         }
@@ -212,6 +224,11 @@ namespace Shoe.UI.Business
                         HeaderRow.Discount = 1;
                         HeaderRow.SetCustomerLevelNameNull();
                         HeaderRow.EndEdit();
+                        foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
+                        {
+                            itemRow.Discount = 1;
+                            CalcLineTotal(itemRow);
+                        }
                     }
                     else
                     {
@@ -226,14 +243,17 @@ namespace Shoe.UI.Business
                                 HeaderRow.CustomerID = customerRow.CustomerID;
                                 HeaderRow.CustomerNumber = customerRow.CustomerNumber;
                                 HeaderRow.CustomerName = customerRow.CustomerName;
-                                HeaderRow.Mobile = customerRow.Mobile;
+                                if (!customerRow.IsMobileNull())
+                                { HeaderRow.Mobile = customerRow.Mobile; }
+                                else { HeaderRow.SetMobileNull(); }
                                 HeaderRow.BalanceAmount = svrClient.GetCustomerBalanceMoney(HeaderRow.CustomerID);
                                 HeaderRow.Discount = customerRow.IsDiscountNull() ? 1 : customerRow.Discount;
                                 if (!customerRow.IsCustomerLevelNameNull())
                                 { HeaderRow.CustomerLevelName = customerRow.CustomerLevelName; }
+                                else { HeaderRow.SetCustomerLevelNameNull(); }
                                 if (!customerRow.IsDiscountNull())
                                 {
-                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                     {
                                         //如果会员折扣不会空则将折扣赋值给itemRow
                                         itemRow.Discount = customerRow.Discount;
@@ -242,7 +262,7 @@ namespace Shoe.UI.Business
                                 }
                                 else
                                 {
-                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                    foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                     {
                                         itemRow.Discount = 1;
                                         CalcLineTotal(itemRow);
@@ -291,6 +311,11 @@ namespace Shoe.UI.Business
                                 HeaderRow.Discount = 1;
                                 HeaderRow.SetCustomerLevelNameNull();
                                 HeaderRow.EndEdit();
+                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
+                                {
+                                    itemRow.Discount = 1;
+                                    CalcLineTotal(itemRow);
+                                }
                             }
                         }
                         catch
@@ -329,6 +354,12 @@ namespace Shoe.UI.Business
                         HeaderRow.Discount = 1;
                         HeaderRow.SetCustomerLevelNameNull();
                         HeaderRow.EndEdit();
+                        foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
+                        {
+                            itemRow.Discount = 1;
+                            CalcLineTotal(itemRow);
+                        }
+                        CalcSubTotal();
                     }
                     else
                     {
@@ -342,13 +373,16 @@ namespace Shoe.UI.Business
                             CustomerDataSet.CustomerRow customerRow = dtCustomer[0];
                             HeaderRow.CustomerNumber = customerRow.CustomerNumber;
                             HeaderRow.CustomerName = customerRow.CustomerName;
-                            HeaderRow.Mobile = customerRow.Mobile;
+                            if (!customerRow.IsMobileNull())
+                            { HeaderRow.Mobile = customerRow.Mobile; }
+                            else { HeaderRow.SetMobileNull(); }
                             HeaderRow.Discount = customerRow.IsDiscountNull() ? 1 : customerRow.Discount;
                             if (!customerRow.IsCustomerLevelNameNull())
                             { HeaderRow.CustomerLevelName = customerRow.CustomerLevelName; }
+                            else { HeaderRow.SetCustomerLevelNameNull(); }
                             if (!customerRow.IsDiscountNull())
                             {
-                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                 {
                                     //如果会员折扣不会空则将折扣赋值给itemRow
                                     itemRow.Discount = customerRow.Discount;
@@ -357,7 +391,7 @@ namespace Shoe.UI.Business
                             }
                             else
                             {
-                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                 {
                                     itemRow.Discount = 1;
                                     CalcLineTotal(itemRow);
@@ -368,7 +402,7 @@ namespace Shoe.UI.Business
 
                             if (!customerRow.IsDiscountNull())
                             {
-                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                 {
                                     //如果会员折扣不会空则将折扣赋值给itemRow
                                     itemRow.Discount = customerRow.Discount;
@@ -377,7 +411,7 @@ namespace Shoe.UI.Business
                             }
                             else
                             {
-                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                                 {
                                     itemRow.Discount = 1;
                                     CalcLineTotal(itemRow);
@@ -513,6 +547,13 @@ namespace Shoe.UI.Business
                 {
                     CalcLineTotal(itemRow);
                     CalcSubTotal();
+                    // A quantity change checks the line against the stock last looked up.
+                    if (e.Column == dt.QtyColumn && !itemRow.IsStockQtyNull() && !itemRow.IsQtyNull())
+                    {
+                        if (itemRow.StockQty < itemRow.Qty)
+                        { itemRow.SetColumnError(SalesOrderDs.SalesItem.LocationNameColumn, "数量不足。"); }
+                        else { itemRow.SetColumnError(SalesOrderDs.SalesItem.LocationNameColumn, ""); }
+                    }
                 }
                 catch
                 {
@@ -683,7 +724,7 @@ namespace Shoe.UI.Business
             {
                 UnRegisterEventHandler();
                 // Overwrites any per-line discount with the header discount.
-                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem)
+                foreach (SalesOrderDataSet.SalesItemRow itemRow in SalesOrderDs.SalesItem.Select())
                 {
                     itemRow.Discount = HeaderRow.Discount;
                     CalcLineTotal(itemRow);
@@ -741,14 +782,15 @@ namespace Shoe.UI.Business
                 HeaderRow.EndEdit();
             }
 
-            if (!HeaderRow.IsCustomerIDNull())
+            // A points row is added once per member and order, so saving again or retrying a failed
+            // save adds no second one.
+            if (!HeaderRow.IsCustomerIDNull() && _SalesOrderDs.Point.Select("CustomerID = '" + HeaderRow.CustomerID + "'").Length == 0)
             {
 
                 //会员消费赠送积分
                 SalesOrderDataSet.PointRow pointRow = _SalesOrderDs.Point.NewPointRow();
-                // Each call with a member adds one points row linking the member and the order.
-                // MoneyPer1Point records the rate from Context.Point; the points themselves are
-                // not computed here.
+                // The row links the member and the order. MoneyPer1Point records the rate from
+                // Context.Point; the points themselves are not computed here.
                 pointRow.PointID = Guid.NewGuid();
                 pointRow.MoneyPer1Point = Context.Point;
                 pointRow.CreatedUserID = Context.UserID;
@@ -885,17 +927,20 @@ namespace Shoe.UI.Business
                 if (!row.IsCustomerIDNull())
                 {
                     HeaderRow.CustomerID = row.CustomerID;
-                    HeaderRow.CustomerLevelName = row.CustomerLevelName;
+                    if (!row.IsCustomerLevelNameNull())
+                    { HeaderRow.CustomerLevelName = row.CustomerLevelName; }
                     HeaderRow.CustomerName = row.CustomerName;
                     HeaderRow.CustomerNumber = row.CustomerNumber;
                     if (!row.IsCardNumberNull())
                     { HeaderRow.CardNumber = row.CardNumber; }
-                    HeaderRow.Mobile = row.Mobile;
+                    if (!row.IsMobileNull())
+                    { HeaderRow.Mobile = row.Mobile; }
                     // The original order's discount is set after the lookups triggered above, so
                     // it replaces whatever discount they applied. With handlers registered, the
                     // change then reaches RefreshDiscount and is copied to every line already
                     // present.
-                    HeaderRow.Discount = row.Discount;
+                    if (!row.IsDiscountNull())
+                    { HeaderRow.Discount = row.Discount; }
                 }
                 HeaderRow.EndEdit();
             }

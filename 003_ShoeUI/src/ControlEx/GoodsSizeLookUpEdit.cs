@@ -19,8 +19,11 @@ namespace Shoe.UI.ControlEx
             this.Properties.DataSource = goodsSizeDT;
             this.Properties.DisplayMember = "GoodsSizeName";
             this.Properties.ValueMember = "GoodsSizeID";
-            LookUpColumnInfo column = new LookUpColumnInfo("GoodsSizeName", "名称", 20);
-            this.Properties.Columns.Add(column);
+            if (this.Properties.Columns.Count == 0)
+            {
+                LookUpColumnInfo column = new LookUpColumnInfo("GoodsSizeName", "名称", 20);
+                this.Properties.Columns.Add(column);
+            }
             base.DataBind();
         }
     }

@@ -109,6 +109,11 @@ namespace Shoe.UI.ControlEx
             {
                 Info.LocationForm form = new Info.LocationForm();
                 form.ShowDialog();
+                // Reloads the locations so that one added in the dialog appears in the list at once.
+                DataBind();
+                // Tab then Shift+Tab moves focus out of the cell and back onto it.
+                SendKeys.Send("{TAB}");
+                SendKeys.Send("+{TAB}");
             }
         }
     }

@@ -22,8 +22,11 @@ namespace Shoe.UI.ControlEx
             // These names must match columns of the table the service returns.
             Properties.ValueMember = "UnitID";
 
-            LookUpColumnInfo col = new LookUpColumnInfo("UnitName", "名称", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None);
-            Properties.Columns.Add(col);
+            if (Properties.Columns.Count == 0)
+            {
+                LookUpColumnInfo col = new LookUpColumnInfo("UnitName", "名称", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None);
+                Properties.Columns.Add(col);
+            }
 
             // Called last, so the shared picker setup runs after the data source, the display and
             // value members, and the name column are in place.

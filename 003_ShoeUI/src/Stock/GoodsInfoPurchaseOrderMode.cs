@@ -308,8 +308,8 @@ namespace Shoe.UI.Stock
                     bool exists = false;
 
                     // Keeps at most one detail row per GoodsID. Existing detail rows are kept
-                    // along with their current values.
-                    foreach (GoodsInfoPurchaseOrderDataSet.GoodsInfoPurchaseOrderDetailRow itemRow in GoodsInfoPurchaseOrderDS.GoodsInfoPurchaseOrderDetail)
+                    // along with their current values; deleted ones are passed over.
+                    foreach (GoodsInfoPurchaseOrderDataSet.GoodsInfoPurchaseOrderDetailRow itemRow in GoodsInfoPurchaseOrderDS.GoodsInfoPurchaseOrderDetail.Select())
                     {
                         if (_GoodsID == itemRow.GoodsID)
                         {
@@ -340,7 +340,7 @@ namespace Shoe.UI.Stock
                 // Second pass: links every quantity row of a goods to its detail row, then sums
                 // those rows into the line. For example, quantity rows of 3, 5 and 4 give TotalQty
                 // 12.
-                foreach (GoodsInfoPurchaseOrderDataSet.GoodsInfoPurchaseOrderDetailRow itemRow in GoodsInfoPurchaseOrderDS.GoodsInfoPurchaseOrderDetail)
+                foreach (GoodsInfoPurchaseOrderDataSet.GoodsInfoPurchaseOrderDetailRow itemRow in GoodsInfoPurchaseOrderDS.GoodsInfoPurchaseOrderDetail.Select())
                 {
                     GoodsInfoPurchaseOrderDataSet.GoodsInfoPurchaseOrderDetailRow row = itemRow as GoodsInfoPurchaseOrderDataSet.GoodsInfoPurchaseOrderDetailRow;
                     string filter = string.Format(" GoodsID='{0}'", row.GoodsID);
